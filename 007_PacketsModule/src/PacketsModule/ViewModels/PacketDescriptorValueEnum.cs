@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Data;
+using Infrastructure.Interfaces;
+
+namespace PacketsModule.ViewModels {
+    /// <summary>
+    /// Each member names one value a packet row can show, either a table column or a cell color.
+    /// Members have no explicit numbers, so inserting or reordering them shifts every later value.
+    /// </summary>
+    public enum PacketDescriptorValueEnum {
+        RowNumber,
+        TimeDelta,
+        TimeStamp,
+        AirTime,
+        Ssid,
+        Client,
+        Bssid,
+        ReceiverAddress,
+        ReceiverFriendlyName,
+        TransmitterAddress,
+        TransmitterFriendlyName,
+        SourceAddress,
+        DestinationAddress,
+        Rssi,
+	Flags,
+	SubframeType,
+	DataRate,
+	Channel,
+	PacketLength,
+	BssidVendor,
+	ClientVendor,
+	DataRateColor,
+	SubframeTypeColor,
+	PacketDirection,
+	Duration,
+	FrameType,
+	MCSIndex,
+	SpatialStreams
+    }
+
+    [ValueConversion(typeof(String), typeof(String))]
+    public partial class TooltipFromPacketDescriptorConverter : IValueConverter {
+        #region fields
+        /// <summary>
+        /// Tooltip texts looked up by string key.
+        /// </summary>
+        Dictionary<string, string> tooltips;
+        #endregion fields
+    }
+
+    [ValueConversion(typeof(IPacketDescriptor), typeof(float))]
+    public partial class ValueFromPacketDescriptorConverter : IValueConverter {
+        #region fields
+        readonly int column_from_csv_mapper;
+        /// <summary>
+        /// Relative path template; the {0} placeholder takes an image file name for a cell
+        /// indicator.
+        /// </summary>
+        const string path_to_indicators = "../Resources/Images/{0}";
+        #endregion fields
+    }
+}

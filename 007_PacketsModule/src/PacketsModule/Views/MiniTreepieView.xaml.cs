@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel.Composition;
+using System.Windows;
+using System.Windows.Controls;
+using RalnoVan.Infrastructure.Events;
+using RalnoVan.ReportBuilder.Models;
+using Microsoft.Practices.Prism.Regions;
+using PacketModel.Components;
+using SharedVisualizationModule.Events;
+using SharedVisualizationModule.ViewModels;
+using Channel = SharedVisualizationModule.Helpers.Channel;
+using RalnoVan.InSSIDer.SharedUserInterface.ViewModels;
+using PacketModel.Enums;
+using PacketModel;
+using SharedVisualizationModule.Events.ChartEvents.PacketMiniTreepieChart;
+
+namespace PacketsModule.Views
+{
+    /// <summary>
+    ///     Interaction logic for MiniTreepieView
+    /// </summary>
+    [Export]
+    public partial class MiniTreepieView : UserControl, IReportControlsHost, IReportDelegate
+    {
+        [Import]
+        SharedVisualizationModule.ViewModels.TreepieViewModel ViewModel { set => treepieSideView.DataContext = value; }
+
+        public string ItsReportName => PacketModel.Properties.Resources.PACKET_MINITREEPIE_REPORTNAME;
+
+        public void ChildRegionCreated(object sender, EventArgs e) {
+            (sender as IRegion)?.Add(treepieSideView);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using RalnoVan.Infrastructure.Windows.Services;
+using System.ComponentModel.Composition;
+using System.Windows;
+using System.Windows.Controls;
+using SharedVisualizationModule.ViewModels;
+
+namespace SharedVisualizationModule.Views
+{
+    /// <summary>
+    /// Interaction logic for SubframeAssociatedDataTableView.xaml
+    /// </summary>
+    [Export]
+    public partial class SubframeAssociatedDataTableView : UserControl
+    {
+        /// <summary>
+        /// The view model injected by MEF becomes this view's DataContext.
+        /// </summary>
+        [Import]
+        private AssociatedDataTableViewModel itsViewModel
+        {
+            set { DataContext = value; }
+        }
+
+        /// <summary>
+        /// Holds this view's grid settings handler.
+        /// </summary>
+        private DataGridSettingsHandler dataGridSettingsHandler;
+
+        private string ItsGuid;
+    }
+}

@@ -1,0 +1,34 @@
+namespace VisualizeModule.Views
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Windows;
+    using System.Windows.Controls;
+
+    using global::RalnoVan.ReportBuilder.Models;
+
+    using Infrastructure.Enums;
+
+    using RalnoVan.Analyzer.Models;
+    using RalnoVan.ReportBuilder.Events;
+    using RalnoVan.UnilyticsLogger.Models;
+
+    using VisualizeModule.Analysis.Helpers;
+
+    /// <summary>
+    /// This user control is used to display the AirMedic Air Time Breakdown data.
+    /// </summary>
+    public partial class AirTimeBreakdownView : UserControl, IReportControlsHost, IReportDelegate
+    {
+        public static readonly DependencyProperty ReportRegistarProperty = 
+            DependencyProperty.Register("ReportRegistar", typeof(IReportRegistar), typeof(AirTimeBreakdownView));
+
+        private static int itsInstanceCount;
+
+        public string ItsReportName
+        {
+            get { return "Air_Time_Breakdown-AirMedic"; }
+        }
+
+        public IReportRegistar ReportRegistar { get; set; }
+    }
+}
