@@ -1,4 +1,3 @@
-using RalnoVan.Infrastructure.Orders;
 using RalnoVan.Infrastructure.Properties;
 using RalnoVan.Infrastructure.ViewModels;
 using RalnoVan.WiFi;

@@ -38,5 +38,10 @@ namespace RalnoVan.Realtek
         private PcapBuffer ItsPcapBuffer;
         private const int ItsBufferedTransferMinimumTime = 100;
 
+        public void Dispose()
+        {
+            ItsSource?.Cancel();
+            ItsSource?.Dispose();
+        }
     }
 }

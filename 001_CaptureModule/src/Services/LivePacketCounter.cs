@@ -1,4 +1,3 @@
-using RalnoVan.Infrastructure.Orders;
 using System.ComponentModel.Composition;
 
 namespace CaptureModule.Services

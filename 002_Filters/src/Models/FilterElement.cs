@@ -5,7 +5,6 @@ using RalnoVan.Infrastructure.ViewModels;
 namespace Filters.Models
 {
     using RalnoVan.WiFi;
-    using RalnoVan.WiFi.DataRates;
 
     using PacketModel.Interfaces;
 

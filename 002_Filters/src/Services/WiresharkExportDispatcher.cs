@@ -2,15 +2,11 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using Infrastructure;
 using RalnoVan.Infrastructure.Events;
-using RalnoVan.Infrastructure.Enums;
 using RalnoVan.Infrastructure.Helpers;
 using RalnoVan.Infrastructure.Interfaces;
-using RalnoVan.Infrastructure.ThreadSafeTypes;
 using RalnoVan.UnilyticsLogger.Interfaces;
 using RalnoVan.WiFi;
 using Microsoft.Win32;
-using PacketModel.Enums;
-using PacketModel.Events;
 using Filters.Interfaces;
 using Filters.Views;
 

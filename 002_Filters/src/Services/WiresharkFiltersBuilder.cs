@@ -5,13 +5,9 @@ using System.Windows;
 using Filters.Interfaces;
 using Filters.ViewModels;
 using Infrastructure;
-using Infrastructure.Util;
 using Markup = System.Windows.Markup;
 using RalnoVan.WiFi;
-using PacketModel.Enums;
-using PacketModel.EventArgs;
 using PacketModel.Interfaces;
-using PacketModel.Utils;
 
 
 namespace Filters.Services

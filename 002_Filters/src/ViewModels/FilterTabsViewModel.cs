@@ -2,9 +2,7 @@ using System.Collections.ObjectModel;
 using RalnoVan.Infrastructure.Events;
 using RalnoVan.Infrastructure.ViewModels;
 using RalnoVan.WiFi;
-using RalnoVan.WiFi.DataRates;
 using Filters.Models;
-using PacketModel.Extensions;
 using PacketModel.Interfaces;
 using System.ComponentModel.Composition;
 

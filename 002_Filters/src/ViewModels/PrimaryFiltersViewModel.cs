@@ -2,24 +2,17 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using Filters.Interfaces;
 using Filters.Models;
-using Infrastructure.Events;
-using Infrastructure.Events.Arguments;
 using Infrastructure.Services;
 using RalnoVan.Infrastructure;
 using RalnoVan.Infrastructure.Events;
 using RalnoVan.Infrastructure.Interfaces;
 using RalnoVan.Infrastructure.ViewModels;
 using RalnoVan.UnilyticsLogger.Interfaces;
-using RalnoVan.UnilyticsLogger.Models;
 using RalnoVan.WiFi;
-using RalnoVan.WiFi.DataRates;
-using PacketModel.Extensions;
 using PacketModel.Interfaces;
 
 namespace Filters.ViewModels
 {
-    using FilterProps.Models;
-    using FilterProps.Extensions;
     using PacketModel.Models;
     using System.ComponentModel.Composition;
 

@@ -4,12 +4,8 @@ using RalnoVan.Infrastructure.ViewModels;
 using RalnoVan.WiFi;
 using Filters.Interfaces;
 using Filters.Models;
-using Infrastructure.Events;
-using Infrastructure.Events.Arguments;
 using Infrastructure.Services;
 using RalnoVan.UnilyticsLogger.Interfaces;
-using RalnoVan.UnilyticsLogger.Models;
-using RalnoVan.Infrastructure.Commands;
 using System.Windows.Input;
 using System.ComponentModel.Composition;
 

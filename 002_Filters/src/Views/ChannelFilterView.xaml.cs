@@ -17,13 +17,9 @@ namespace Filters.Views
 
         public string LabelText { get; set; }
 
-        private bool _contentLoaded;
-        /// <summary>
-        /// Named parts from the XAML markup; the drop-down button opens the popup that holds the
-        /// channel tree.
-        /// </summary>
-        internal Button _dropDownButton;
-        internal Popup _dropDownFilterPopup;
-        internal TreeView channelTreeView;
+        public ChannelFilterView()
+        {
+            InitializeComponent();
+        }
     }
 }

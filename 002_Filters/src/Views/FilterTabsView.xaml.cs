@@ -7,10 +7,9 @@ namespace Filters.Views
     /// </summary>
     public partial class FilterTabsView : UserControl
     {
-
-        /// <summary>
-        /// Guards against loading the XAML markup twice for the same instance.
-        /// </summary>
-        private bool _contentLoaded;
+        public FilterTabsView()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -46,13 +46,9 @@ namespace Filters.Views
         /// </summary>
         private static EventHandler canExecuteChangedHandler;
 
-        private bool _contentLoaded;
-        /// <summary>
-        /// The two radio buttons choose whether an entered value adds to or removes from the
-        /// filtered packets.
-        /// </summary>
-        internal RadioButton additiveRadioBtn;
-        internal RadioButton subtractiveRadioBtn;
-        internal RalnoVan.Infrastructure.Windows.UI.SearchTextBox searchTextBox;
+        public FilterTextBox()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -5,11 +5,7 @@ using Infrastructure.Services;
 using RalnoVan.Infrastructure.Helpers;
 using RalnoVan.Infrastructure.ViewModels;
 using RalnoVan.UnilyticsLogger.Interfaces;
-using RalnoVan.UnilyticsLogger.Models;
 using RalnoVan.WiFi;
-using RalnoVan.WiFi.DataRates;
-using RalnoVan.WiFi.DataRates.HE;
-using RalnoVan.WiFi.DataRates.Legacy;
 using System.ComponentModel.Composition;
 
 namespace Filters.Views
@@ -20,11 +16,10 @@ namespace Filters.Views
     [Export]
     public partial class FiltersView : UserControl
     {
-        /// <summary>
-        /// Set once the XAML markup has been loaded, so the component tree is built a single time
-        /// per instance.
-        /// </summary>
-        private bool _contentLoaded;
+        public FiltersView()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Setter-only MEF imports. The composition container assigns each one after construction
@@ -49,10 +44,5 @@ namespace Filters.Views
         {
             set { subframeFilterView.ItsViewModel = value; }
         }
-
-        internal PrimaryFiltersView filterControlsView;
-        internal SubframeFilterView subframeFilterView;
-        internal System.Windows.Controls.CheckBox showInvalidCheckBox;
-        internal FilterTabsView filterTabsView;
     }
 }

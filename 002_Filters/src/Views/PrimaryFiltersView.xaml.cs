@@ -1,5 +1,4 @@
 using Filters.ViewModels;
-using Filters.Events;
 using RalnoVan.WiFi;
 using System.Windows.Controls;
 using System.Windows.Threading;
@@ -17,5 +16,10 @@ namespace Filters.Views
         /// UserControl.
         /// </summary>
         private bool fLoaded = false;
+
+        internal PrimaryFiltersViewModel ItsViewModel
+        {
+            set { DataContext = value; }
+        }
     }
 }

@@ -59,5 +59,12 @@ namespace RalnoVan.Analyzer.Services
         /// Packets grouped by radio channel number.
         /// </summary>
         private Dictionary<uint, IList<IPacketDescriptor>> ItsChannelPacketDictionary;
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 }

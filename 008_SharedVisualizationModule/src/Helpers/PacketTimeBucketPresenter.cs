@@ -142,5 +142,56 @@ namespace SharedVisualizationModule.Helpers
             // cannot change it.
             protected set { itsTypeface = value; }
         }
+
+        public override void ClearBitmap()
+        {
+            ItsBitmaps?.Clear();
+        }
+
+        /// <summary>
+        /// Returns the bitmap kept for ItsType, drawing it first when none is kept.
+        /// </summary>
+        public override BitmapSource GetBitmap(Size size)
+        {
+            if (ItsBitmaps == null)
+            {
+                ItsBitmaps = new Dictionary<TreepieTypeEnum, BitmapSource>();
+            }
+            BitmapSource bitmap;
+            if (!ItsBitmaps.TryGetValue(ItsType, out bitmap))
+            {
+                bitmap = DrawBuckets(size);
+                ItsBitmaps[ItsType] = bitmap;
+            }
+            return bitmap;
+        }
+
+        /// <summary>
+        /// Draws one bar per bucket, scaled between the type's minimum and maximum.
+        /// </summary>
+        private BitmapSource DrawBuckets(Size size)
+        {
+            if (itsPen == null)
+            {
+                itsPen = new Pen(new SolidColorBrush(ItsForeColor), PenThickness);
+            }
+            double min = ItsPacketBucketsMinDict[ItsType];
+            double range = ItsPacketBucketsMaxDict[ItsType] - min;
+            double step = size.Width / ItsCount;
+            DrawingVisual visual = new DrawingVisual();
+            using (DrawingContext context = visual.RenderOpen())
+            {
+                for (int index = 0; index < ItsCount; index++)
+                {
+                    double scaled = range > 0 ? (ItsPacketTimeBucket[index].ItsValueDict[ItsType] - min) / range : 0;
+                    double x = (index + 0.5) * step;
+                    context.DrawLine(itsPen, new Point(x, size.Height), new Point(x, size.Height * (1 - scaled)));
+                }
+            }
+            RenderTargetBitmap bitmap = new RenderTargetBitmap((int)size.Width, (int)size.Height, 96, 96, PixelFormats.Pbgra32);
+            bitmap.Render(visual);
+            bitmap.Freeze();
+            return bitmap;
+        }
     }
 }

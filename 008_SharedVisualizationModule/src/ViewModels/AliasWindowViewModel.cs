@@ -4,8 +4,6 @@ using RalnoVan.WiFi.Interfaces;
 using PacketModel;
 using RalnoVan.Infrastructure.ViewModels;
 using System.Windows.Input;
-using RalnoVan.Infrastructure.Windows.Input;
-using RalnoVan.Models;
 
 namespace SharedVisualizationModule.ViewModels
 {

@@ -6,13 +6,10 @@ using RalnoVan.ReportBuilder.Models;
 using RalnoVan.Infrastructure.ViewModels;
 using System.Windows.Input;
 using System.Collections.Generic;
-using RalnoVan.Infrastructure.Windows.Input;
 using Infrastructure.Enums;
 using System.Windows.Controls;
 using System.ComponentModel;
 using RalnoVan.Infrastructure.Interfaces;
-using PacketModel.Interfaces.Pagination;
-using PacketModel.Enums.Pagination;
 using System.Windows;
 using System.Threading;
 using RalnoVan.WiFi.Interfaces;
@@ -164,5 +161,12 @@ namespace SharedVisualizationModule.ViewModels
         }
         #endregion //Properties
 
+        public void Dispose()
+        {
+            ItsDataRequestCancellationSource?.Cancel();
+            ItsDataRequestCancellationSource?.Dispose();
+            ItsProcessingCancellationSource?.Cancel();
+            ItsProcessingCancellationSource?.Dispose();
+        }
     }
 }

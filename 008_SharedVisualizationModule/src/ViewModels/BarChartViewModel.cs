@@ -1,12 +1,8 @@
 using Microsoft.Practices.Prism.ViewModel;
-using RalnoVan.Infrastructure.Jobs;
-using RalnoVan.Models;
-using RalnoVan.Models.Filters;
 using SharedVisualizationModule.Resources;
 using PacketModel;
 using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
-using RalnoVan.Infrastructure.Enums;
 using SharedVisualizationModule.Views;
 
 namespace SharedVisualizationModule.ViewModels

@@ -4,7 +4,6 @@ using Filters;
 using System.Linq;
 using RalnoVan.Infrastructure.ViewModels;
 using System.Windows.Input;
-using RalnoVan.Infrastructure.Windows.Input;
 using Microsoft.Win32;
 using RalnoVan.Infrastructure.Events;
 using Infrastructure.Interfaces;

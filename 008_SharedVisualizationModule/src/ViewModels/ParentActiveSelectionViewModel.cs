@@ -1,22 +1,14 @@
 using System.ComponentModel.Composition;
 using System.Dynamic;
 using RalnoVan.Infrastructure.Events;
-using RalnoVan.Infrastructure.Filters;
-using RalnoVan.Infrastructure.Services;
 using RalnoVan.Infrastructure.ViewModels;
 using Infrastructure.Services;
 using PacketModel.Models;
 using RalnoVan.ReportBuilder.Models;
 using PacketModel;
 using PacketModel.Services;
-using PacketModel.StubTypes;
-using RalnoVan.Infrastructure.Models;
 using Infrastructure.Interfaces;
-using RalnoVan.Models.Filters;
 using RalnoVan.Infrastructure.Windows;
-using RalnoVan.Infrastructure.Windows.Input;
-using RalnoVan.Models;
-using PacketModel.Filters;
 using System;
 
 namespace SharedVisualizationModule.ViewModels
@@ -78,6 +70,13 @@ namespace SharedVisualizationModule.ViewModels
         {
             get { return root; }
             set { root = value; }
+        }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

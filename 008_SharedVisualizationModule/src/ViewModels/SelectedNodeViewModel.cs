@@ -1,8 +1,6 @@
 using RalnoVan.Infrastructure.Events;
 using Infrastructure.Interfaces;
 using Microsoft.Practices.Prism.ViewModel;
-using PacketModel.Filters;
-using RalnoVan.Infrastructure.Windows.Input;
 using System.Windows.Input;
 
 namespace SharedVisualizationModule.ViewModels

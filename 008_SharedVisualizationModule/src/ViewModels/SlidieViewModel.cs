@@ -6,7 +6,6 @@ using System.Windows;
 using RalnoVan.Infrastructure.ViewModels;
 using SharedVisualizationModule.Helpers;
 using System.Windows.Input;
-using RalnoVan.Infrastructure.Windows.Input;
 using PacketModel.Interfaces;
 using PacketModel.Services;
 using PacketModel;
@@ -116,6 +115,13 @@ namespace SharedVisualizationModule.ViewModels
                     RaisePropertyChanged("ItsSize");
                 }
             }
+        }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using RalnoVan.Infrastructure.Events;
 using RalnoVan.Infrastructure.ViewModels;
 using System.Windows.Input;
-using RalnoVan.Infrastructure.Windows.Input;
 using Infrastructure.Enums;
 
 namespace SharedVisualizationModule.ViewModels
@@ -172,6 +171,13 @@ namespace SharedVisualizationModule.ViewModels
         {
             get { return itsTreepieTimeCheckedCommandHandler; }
             set { itsTreepieTimeCheckedCommandHandler = value; }
+        }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

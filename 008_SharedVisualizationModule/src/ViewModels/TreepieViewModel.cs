@@ -5,18 +5,14 @@ using RalnoVan.Infrastructure;
 using RalnoVan.Infrastructure.Events;
 using RalnoVan.Infrastructure.ViewModels;
 using Infrastructure.Enums;
-using Infrastructure.Hub.Events;
 using RalnoVan.Infrastructure.Interfaces;
 using Infrastructure.Services;
 using PacketModel;
-using PacketModel.Filters;
 using PacketModel.Interfaces;
 using SharedVisualizationModule.Resources;
-using RalnoVan.Infrastructure.Windows.Input;
 using System.Windows.Input;
 using System.Windows;
 using RalnoVan.UnilyticsLogger.Interfaces;
-using RalnoVan.Infrastructure.Services;
 using System.Threading;
 using RalnoVan.Infrastructure.Windows;
 
@@ -392,5 +388,11 @@ namespace SharedVisualizationModule.ViewModels
             }
         }
         #endregion //Properties and Fields
+
+        public void Dispose()
+        {
+            ItsCancellationSource?.Cancel();
+            ItsCancellationSource?.Dispose();
+        }
     }
 }

@@ -1,5 +1,4 @@
 using Infrastructure.Enums;
-using RalnoVan.LogEvents.VisualizationView;
 using RalnoVan.UnilyticsLogger;
 using SharedVisualizationModule.ViewModels;
 using System.ComponentModel.Composition;

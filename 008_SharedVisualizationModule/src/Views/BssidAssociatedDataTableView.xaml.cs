@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using Config = RalnoVan.Infrastructure.Settings2.Config;
 using SharedVisualizationModule.ViewModels;
 
 namespace SharedVisualizationModule.Views

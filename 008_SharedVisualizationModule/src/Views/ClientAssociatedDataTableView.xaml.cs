@@ -2,7 +2,6 @@ using RalnoVan.Infrastructure.Windows.Services;
 using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
-using Config = RalnoVan.Infrastructure.Settings2.Config;
 using SharedVisualizationModule;
 using SharedVisualizationModule.ViewModels;
 

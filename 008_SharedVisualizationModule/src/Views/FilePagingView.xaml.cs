@@ -1,4 +1,3 @@
-using RalnoVan.Framework.Services;
 using RalnoVan.UnilyticsLogger;
 using Microsoft.Practices.Prism.ViewModel;
 using System.ComponentModel.Composition;

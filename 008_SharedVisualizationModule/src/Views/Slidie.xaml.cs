@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Animation;
 using Microsoft.Practices.Prism.ViewModel;
-using RalnoVan.Visualization.Services;
 using SharedVisualizationModule.ViewModels;
 
 namespace SharedVisualizationModule.Views

@@ -1,4 +1,3 @@
-using RalnoVan.Framework.Services;
 using Microsoft.Practices.Prism.ViewModel;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;

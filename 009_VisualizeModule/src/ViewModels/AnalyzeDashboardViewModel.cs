@@ -4,7 +4,6 @@ namespace VisualizeModule.ViewModels
     using System.Diagnostics.CodeAnalysis;
     using System.Windows.Controls;
 
-    using RalnoVan.ReportBuilder.Events;
     using RalnoVan.Infrastructure.Events;
     using RalnoVan.Infrastructure.ViewModels;
     using RalnoVan.Infrastructure.Windows.Interfaces;

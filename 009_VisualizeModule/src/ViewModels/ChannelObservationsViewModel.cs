@@ -7,14 +7,10 @@ namespace VisualizeModule.ViewModels
     using System.Windows;
     using System.Windows.Controls;
 
-    using global::RalnoVan.ReportBuilder.Events;
     using global::RalnoVan.ReportBuilder.Models;
 
     using global::Infrastructure;
-    using global::Infrastructure.Commands;
     using global::Infrastructure.Enums;
-    using global::Infrastructure.Events;
-    using global::Infrastructure.Session;
 
     using Microsoft.Practices.Prism.Regions;
 
@@ -69,6 +65,13 @@ namespace VisualizeModule.ViewModels
         {
             get { return this._itsReportBuilderService; }
             set { this._itsReportBuilderService = value; }
+        }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -84,5 +84,12 @@ namespace VisualizeModule.ViewModels
             get { return this.itsTimeLength; }
             set { this.itsTimeLength = value; }
         }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 }

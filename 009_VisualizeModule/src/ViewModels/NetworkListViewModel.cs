@@ -8,12 +8,8 @@ namespace VisualizeModule.ViewModels
     using System.Windows;
     using System.Windows.Input;
 
-    using global::Infrastructure.Commands;
     using global::Infrastructure.Interfaces;
-    using global::Infrastructure.Session;
 
-    using global::RalnoVan.ReportBuilder.Events;
-    using global::RalnoVan.Analyzer.Helpers;
     using global::RalnoVan.Analyzer.Services;
     using global::RalnoVan.Infrastructure.Events;
     using global::RalnoVan.Infrastructure.ViewModels;
@@ -69,6 +65,13 @@ namespace VisualizeModule.ViewModels
             get { return this.itsSearchText; }
 
             set { this.itsSearchText = value; }
+        }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -54,5 +54,12 @@ namespace VisualizeModule.ViewModels
         {
             get { return "Visualize"; }
         }
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 }

@@ -9,10 +9,7 @@ namespace VisualizeModule.Views
     using Infrastructure.Enums;
 
     using RalnoVan.Analyzer.Models;
-    using RalnoVan.ReportBuilder.Events;
-    using RalnoVan.UnilyticsLogger.Models;
 
-    using VisualizeModule.Analysis.Helpers;
 
     /// <summary>
     /// This user control is used to display the AirMedic Air Time Breakdown data.

@@ -114,5 +114,13 @@ namespace VisualizeModule.Views
                 }
             }
         }
+
+        /// <summary>
+        /// Rotates the pie by its start angle about its centre.
+        /// </summary>
+        private Transform CreatePieTransform()
+        {
+            return new RotateTransform(this.ItsStartAngle, this.ItsRadius, this.ItsRadius);
+        }
     }
 }

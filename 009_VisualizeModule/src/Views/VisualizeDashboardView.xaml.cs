@@ -63,5 +63,15 @@ namespace VisualizeModule.Views
         public WorkflowItemsEnum ItsTabType => WorkflowItemsEnum.VisualizeDashboard;
 
         public bool ProcessingActiveFlag { get; set; }
+
+        public void OnImportsSatisfied()
+        {
+            this.itsViewModel = this.ViewModel;
+        }
+
+        public void Dispose()
+        {
+            this.itsViewModel?.Dispose();
+        }
     }
 }

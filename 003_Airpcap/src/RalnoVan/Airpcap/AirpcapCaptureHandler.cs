@@ -5,11 +5,8 @@ using System.Runtime.ExceptionServices;
 using System.Security;
 using System.Threading;
 using CaptureModule;
-using CaptureModule.Exceptions;
-using CaptureModule.Generic;
 using CaptureModule.Interfaces;
 using CaptureModule.Services;
-using CaptureModule.Sinks;
 
 namespace RalnoVan.Airpcap;
 

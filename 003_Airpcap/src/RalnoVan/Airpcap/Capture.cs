@@ -4,11 +4,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.Versioning;
 using System.Security;
 using CaptureModule;
-using CaptureModule.Exceptions;
-using CaptureModule.Generic;
 using CaptureModule.Services;
-using RalnoVan.Airpcap.Properties;
-using RalnoVan.Core;
 
 namespace RalnoVan.Airpcap;
 

@@ -1,6 +1,5 @@
 using RalnoVan.ReportBuilder.Models;
 using PacketModel;
-using PacketModel.Enums;
 using PacketModel.Interfaces;
 using PacketsModule.Properties;
 using Microsoft.Practices.Prism.ViewModel;
@@ -11,11 +10,9 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using RalnoVan.InSSIDer.SharedUserInterface.Helpers;
 using RalnoVan.Infrastructure.Interfaces;
 using RalnoVan.Infrastructure.Events;
 using RalnoVan.UnilyticsLogger.Interfaces;
-using Infrastructure.VisualizationEvents;
 using Infrastructure.Interfaces;
 using System.Collections.ObjectModel;
 
@@ -110,5 +107,12 @@ namespace PacketsModule.ViewModels
 
         
         #endregion
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 }

@@ -47,17 +47,17 @@ namespace PacketsModule.ViewModels {
         /// </summary>
         Dictionary<string, string> tooltips;
         #endregion fields
-    }
 
-    [ValueConversion(typeof(IPacketDescriptor), typeof(float))]
-    public partial class ValueFromPacketDescriptorConverter : IValueConverter {
-        #region fields
-        readonly int column_from_csv_mapper;
         /// <summary>
-        /// Relative path template; the {0} placeholder takes an image file name for a cell
-        /// indicator.
+        /// Returns the tooltip kept under the string key.
         /// </summary>
-        const string path_to_indicators = "../Resources/Images/{0}";
-        #endregion fields
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
+            string tooltip;
+            return tooltips != null && tooltips.TryGetValue((string)value, out tooltip) ? tooltip : null;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
+            throw new NotSupportedException();
+        }
     }
 }

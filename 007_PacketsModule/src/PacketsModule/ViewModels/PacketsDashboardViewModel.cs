@@ -11,8 +11,6 @@ namespace PacketsModule.ViewModels
     using RalnoVan.Infrastructure.Interfaces;
     using RalnoVan.ReportBuilder.Models;
     using System.Windows;
-    using SharedVisualizationModule.Events.ChartEvents.PacketMiniTreepieChart;
-    using Infrastructure.Events;
     using SharedVisualizationModule.ViewModels;
 
     /// <summary>
@@ -56,5 +54,12 @@ namespace PacketsModule.ViewModels
         }
 
         public string ItsTitle => "Packets";
+
+        /// <summary>
+        /// Holds nothing that needs releasing.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 }

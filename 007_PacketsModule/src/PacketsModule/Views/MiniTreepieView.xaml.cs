@@ -5,14 +5,8 @@ using System.Windows.Controls;
 using RalnoVan.Infrastructure.Events;
 using RalnoVan.ReportBuilder.Models;
 using Microsoft.Practices.Prism.Regions;
-using PacketModel.Components;
-using SharedVisualizationModule.Events;
 using SharedVisualizationModule.ViewModels;
-using Channel = SharedVisualizationModule.Helpers.Channel;
-using RalnoVan.InSSIDer.SharedUserInterface.ViewModels;
-using PacketModel.Enums;
 using PacketModel;
-using SharedVisualizationModule.Events.ChartEvents.PacketMiniTreepieChart;
 
 namespace PacketsModule.Views
 {

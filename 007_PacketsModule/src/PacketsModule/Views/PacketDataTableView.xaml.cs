@@ -1,19 +1,12 @@
-using RalnoVan.InSSIDer.SharedUserInterface.Formatters;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
-using RalnoVan.Infrastructure.Extensions;
 using RalnoVan.ReportBuilder.Models;
 using RalnoVan.UnilyticsLogger.Interfaces;
-using PacketModel.Enums;
-using PacketModel.Helpers;
 using PacketsModule.ViewModels;
-using PacketModel.Components;
-using PacketModel.Bindings;
 using System.Windows.Controls.Primitives;
 using PacketModel;
-using RalnoVan.Windows.Formatters.Cells;
 using PacketsModule.Properties;
 
 namespace PacketsModule.Views
@@ -31,6 +24,13 @@ namespace PacketsModule.Views
 
         [Import]
         PacketDataTableViewModel ViewModel { set => DataContext = value; }
+
+        /// <summary>
+        /// Nothing is known to be done once the imports are set.
+        /// </summary>
+        public void OnImportsSatisfied()
+        {
+        }
     }
 
     public class PacketsTableColumnData

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Controls;
@@ -52,5 +53,28 @@ namespace PacketsModule.Views
         }
 
         public WorkflowItemsEnum ItsTabType => WorkflowItemsEnum.Packets;
+
+        public void OnImportsSatisfied()
+        {
+            _packetViewModel = ViewModel;
+        }
+
+        public void Dispose()
+        {
+            _packetViewModel?.Dispose();
+        }
+
+        /// <summary>
+        /// Assigns the value and raises IsActiveChanged when it changed.
+        /// </summary>
+        private void SetField<T>(ref T field, T value)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value))
+            {
+                return;
+            }
+            field = value;
+            IsActiveChanged(this, EventArgs.Empty);
+        }
     }
 }

@@ -1,0 +1,6 @@
+namespace Filters.Interfaces
+{
+    public interface IWiresharkFiltersBuilder
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RalnoVan.Analyzer.Models
+{
+    /// <summary>
+    /// The kind of an observation report entry.
+    /// </summary>
+    public enum ObservationType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalnoVan.Analyzer.Services
+{
+    public class ReportsAndObservationPacketCollection
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PacketModel.Interfaces
+{
+    public interface IPacketCollectionContainer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PacketModel.Models
+{
+    public class WiFiDeviceCollectionsContainer
+    {
+    }
+}

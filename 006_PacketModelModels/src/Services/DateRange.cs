@@ -1,0 +1,6 @@
+namespace PacketModel.Services
+{
+    public class DateRange
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PacketModel.Utilities
+{
+    public class PacketFriendlyNameLookup
+    {
+    }
+}

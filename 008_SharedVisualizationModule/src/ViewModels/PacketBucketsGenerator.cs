@@ -1,0 +1,6 @@
+namespace SharedVisualizationModule.ViewModels
+{
+    public class PacketBucketsGenerator
+    {
+    }
+}
