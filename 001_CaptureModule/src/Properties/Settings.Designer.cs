@@ -5,7 +5,7 @@ namespace CaptureModule.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.7.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
-        private static Settings defaultInstance;
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         public static Settings Default {
             get {
                 return defaultInstance;

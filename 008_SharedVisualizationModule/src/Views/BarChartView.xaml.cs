@@ -61,6 +61,11 @@ namespace SharedVisualizationModule.Views
     /// </summary>
     public partial class BarChartView : UserControl
     {
+        public BarChartView()
+        {
+            InitializeComponent();
+        }
+
         public static readonly DependencyProperty BarChartHeightProperty;
 
         public static readonly DependencyProperty DataDictionaryProperty;

@@ -14,6 +14,11 @@ namespace SharedVisualizationModule.Views
     [Export(typeof(IHeaderTabElement))]
     public partial class BreadcrumbUserControl : UserControl, IHeaderTabElement
     {
+        public BreadcrumbUserControl()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Free-form object slot; it carries no meaning for the control itself.
         /// </summary>

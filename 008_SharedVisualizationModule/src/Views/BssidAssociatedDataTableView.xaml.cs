@@ -14,6 +14,11 @@ namespace SharedVisualizationModule.Views
     public partial class BssidAssociatedDataTableView : UserControl
     {
 
+        public BssidAssociatedDataTableView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// The view model is injected by MEF and becomes the DataContext; the XAML bindings depend
         /// on it.

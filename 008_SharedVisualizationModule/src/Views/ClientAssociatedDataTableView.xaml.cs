@@ -13,6 +13,11 @@ namespace SharedVisualizationModule.Views
     [Export]
     public partial class ClientAssociatedDataTableView : UserControl
     {
+        public ClientAssociatedDataTableView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// The view model injected by MEF becomes this view's DataContext.
         /// </summary>

@@ -13,6 +13,11 @@ namespace SharedVisualizationModule.Views
     [Export]
     public partial class FilePagingView : UserControl
     {
+        public FilePagingView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Assigning the view model to DataContext here lets the XAML bindings resolve once MEF
         /// composes the view; until then DataContext stays null.

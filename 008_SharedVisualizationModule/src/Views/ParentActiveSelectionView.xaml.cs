@@ -10,6 +10,11 @@ namespace SharedVisualizationModule.Views
     [Export]
     public partial class ParentActiveSelectionView : UserControl, IReportControlsHost
     {
+        public ParentActiveSelectionView()
+        {
+            InitializeComponent();
+        }
+
         public static readonly DependencyProperty BssidNodeProperty;
 
         public static readonly DependencyProperty ClientNodeProperty;

@@ -9,6 +9,11 @@ namespace SharedVisualizationModule.Views
     [Export]
     public partial class ParentAssociatedDataTableView : UserControl, IReportControlsHost
     {
+        public ParentAssociatedDataTableView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Bindable list properties that feed the child tables for each kind of node.
         /// </summary>

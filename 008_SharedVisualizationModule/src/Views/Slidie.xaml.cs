@@ -14,6 +14,11 @@ namespace SharedVisualizationModule.Views
     public partial class Slidie : UserControl
     {
 
+        public Slidie()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Bindable flag that decides whether the air-time-invalid message is shown.
         /// </summary>

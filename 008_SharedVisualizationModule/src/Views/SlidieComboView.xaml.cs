@@ -13,6 +13,11 @@ namespace SharedVisualizationModule.Views
     [Export]
     public partial class SlidieComboView : UserControl, IActiveAware
     {
+        public SlidieComboView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// IActiveAware from Prism: IsActive and IsActiveChanged let Prism tell the view whether it
         /// is the active view.

@@ -12,6 +12,11 @@ namespace SharedVisualizationModule.Views
     [Export]
     public partial class SubframeAssociatedDataTableView : UserControl
     {
+        public SubframeAssociatedDataTableView()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// The view model injected by MEF becomes this view's DataContext.
         /// </summary>

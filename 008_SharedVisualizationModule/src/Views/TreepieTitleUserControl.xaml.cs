@@ -9,6 +9,11 @@ namespace SharedVisualizationModule.Views
     /// </summary>
     public partial class TreepieTitleUserControl : UserControl
     {
+        public TreepieTitleUserControl()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Not readonly, so the field could be reassigned after static setup.
         /// </summary>

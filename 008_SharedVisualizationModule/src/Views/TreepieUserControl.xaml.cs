@@ -14,6 +14,11 @@ namespace SharedVisualizationModule.Views
 {
     public partial class TreepieUserControl : UserControl
     {
+        public TreepieUserControl()
+        {
+            InitializeComponent();
+        }
+
         public static readonly DependencyProperty AirTimeInvalidTextVisibilityProperty;
 
         public static readonly DependencyProperty ArcListProperty;

@@ -15,6 +15,11 @@ namespace VisualizeModule.Views
     /// </summary>
     public partial class AccessPointObservationTemplate : UserControl, IReportControlsHost
     {
+        public AccessPointObservationTemplate()
+        {
+            InitializeComponent();
+        }
+
         public static readonly DependencyProperty IsFirstItemProperty =
             DependencyProperty.Register("IsFirstItem", typeof(bool), typeof(AccessPointObservationTemplate));
 

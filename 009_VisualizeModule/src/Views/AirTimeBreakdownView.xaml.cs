@@ -16,6 +16,11 @@ namespace VisualizeModule.Views
     /// </summary>
     public partial class AirTimeBreakdownView : UserControl, IReportControlsHost, IReportDelegate
     {
+        public AirTimeBreakdownView()
+        {
+            InitializeComponent();
+        }
+
         public static readonly DependencyProperty ReportRegistarProperty = 
             DependencyProperty.Register("ReportRegistar", typeof(IReportRegistar), typeof(AirTimeBreakdownView));
 

@@ -23,6 +23,11 @@ namespace VisualizeModule.Views
     [ViewSortHint("05")]
     public partial class AnalyzeDashboardView : UserControl, IWorkflowTabView, IActiveAware
     {
+        public AnalyzeDashboardView()
+        {
+            this.InitializeComponent();
+        }
+
         private bool itsIsActiveFlag;
 
         private AnalyzeDashboardViewModel itsViewModel;

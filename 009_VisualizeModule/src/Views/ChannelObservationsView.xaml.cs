@@ -15,6 +15,11 @@ namespace VisualizeModule.Views
     [Export]
     public partial class ChannelObservationsView : UserControl
     {
+        public ChannelObservationsView()
+        {
+            this.InitializeComponent();
+        }
+
         public static readonly DependencyProperty ProcessingActiveFlagProperty =
             DependencyProperty.Register(
                 "ProcessingActiveFlag", typeof(bool), typeof(ChannelObservationsView));

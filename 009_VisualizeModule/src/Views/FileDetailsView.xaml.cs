@@ -14,6 +14,11 @@ namespace VisualizeModule.Views
     [Export]
     public partial class FileDetailsView : UserControl, IReportControlsHost
     {
+        public FileDetailsView()
+        {
+            this.InitializeComponent();
+        }
+
         [Import]
         private FileDetailsViewModel ViewModel { set { this.DataContext = value; } }
     }

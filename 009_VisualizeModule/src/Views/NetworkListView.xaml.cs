@@ -12,6 +12,11 @@ namespace VisualizeModule.Views
     [Export]
     public partial class NetworkListView : UserControl
     {
+        public NetworkListView()
+        {
+            this.InitializeComponent();
+        }
+
         [Import]
         private NetworkListViewModel ViewModel { set { this.DataContext = value; } }
     }

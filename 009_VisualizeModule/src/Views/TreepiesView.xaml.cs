@@ -13,6 +13,11 @@ namespace VisualizeModule.Views
     [Export]
     public partial class TreepiesView : UserControl, IReportControlsHost, IReportDelegate
     {
+        public TreepiesView()
+        {
+            this.InitializeComponent();
+        }
+
         public string ItsReportName { get; }
 
         [Import]

@@ -25,6 +25,11 @@ namespace VisualizeModule.Views
     [ViewSortHint("03")]
     public partial class VisualizeDashboardView : UserControl, IWorkflowTabView, IActiveAware, IDisposable, IPartImportsSatisfiedNotification
     {
+        public VisualizeDashboardView()
+        {
+            this.InitializeComponent();
+        }
+
         public static readonly DependencyProperty ProcessingActiveFlagProperty =
             DependencyProperty.Register("ProcessingActiveFlag", typeof(bool), typeof(VisualizeDashboardView));
 

@@ -16,6 +16,11 @@ namespace PacketsModule.Views
     [Export]
     public partial class MiniTreepieView : UserControl, IReportControlsHost, IReportDelegate
     {
+        public MiniTreepieView()
+        {
+            InitializeComponent();
+        }
+
         [Import]
         SharedVisualizationModule.ViewModels.TreepieViewModel ViewModel { set => treepieSideView.DataContext = value; }
 
