@@ -80,28 +80,31 @@ namespace VisualizeModule.Views
                     if (this.ItsStartAngle < 0)
                     {
                         this.itsStartAngle = (360 + this.ItsStartAngle) % 360;
-                        this.ItsEndAngle = (360 + this.ItsWedgeAngle) % 360;
+                        this.ItsEndAngle = (this.itsStartAngle + this.ItsWedgeAngle) % 360;
                     }
                     else
                     {
                         this.ItsEndAngle = (this.ItsStartAngle + this.ItsWedgeAngle) % 360;
                     }
 
-                    this.ItsRadius = largestAxis / 2;
+                    this.ItsRadius = largestAxis > 0 ? largestAxis / 2 : this.ItsRadius;
 
-                    Point start = new Point(this.ItsRadius + this.itsRadius * this.itsRadius, this.ItsRadius);
-                    Point end = new Point(this.ItsRadius + this.itsWedgeAngle * this.itsRadius, this.ItsRadius);
+                    double wedgeRadians = this.ItsWedgeAngle * Math.PI / 180;
+                    Point start = new Point(this.ItsRadius + this.ItsRadius, this.ItsRadius);
+                    Point end = new Point(this.ItsRadius + Math.Cos(wedgeRadians) * this.ItsRadius, this.ItsRadius + Math.Sin(wedgeRadians) * this.ItsRadius);
 
-                    pathFigure.StartPoint = start;
+                    pathFigure.StartPoint = new Point(this.ItsRadius, this.ItsRadius);
 
-                    lineSegment.Point = new Point(this.ItsRadius, this.ItsRadius);
+                    lineSegment.Point = start;
 
                     arcSegment.Point = end;
                     arcSegment.Size = new Size(this.ItsRadius, this.ItsRadius);
+                    arcSegment.SweepDirection = SweepDirection.Clockwise;
+                    arcSegment.IsLargeArc = this.ItsWedgeAngle % 360 > 180;
 
                     pathFigure.Segments.Add(lineSegment);
                     pathFigure.Segments.Add(arcSegment);
-                    pathFigure.Segments.Add(new LineSegment() { Point = start });
+                    pathFigure.Segments.Add(new LineSegment() { Point = pathFigure.StartPoint });
 
                     pathGeometry.Figures.Add(pathFigure);
                     pathGeometry.Transform = this.CreatePieTransform();
