@@ -28,8 +28,16 @@ namespace VisualizeModule.Views
 
         private static int itsInstanceCount;
 
-        public bool IsFirstItem { get; set; }
+        public bool IsFirstItem
+        {
+            get => (bool)GetValue(IsFirstItemProperty);
+            set => SetValue(IsFirstItemProperty, value);
+        }
                 
-        public IReportRegistar ReportRegistar { get; set; }
+        public IReportRegistar ReportRegistar
+        {
+            get => (IReportRegistar)GetValue(ReportRegistarProperty);
+            set => SetValue(ReportRegistarProperty, value);
+        }
     }
 }

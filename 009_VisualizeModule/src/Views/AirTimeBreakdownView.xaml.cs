@@ -31,6 +31,10 @@ namespace VisualizeModule.Views
             get { return "Air_Time_Breakdown-AirMedic"; }
         }
 
-        public IReportRegistar ReportRegistar { get; set; }
+        public IReportRegistar ReportRegistar
+        {
+            get => (IReportRegistar)GetValue(ReportRegistarProperty);
+            set => SetValue(ReportRegistarProperty, value);
+        }
     }
 }

@@ -27,7 +27,11 @@ namespace VisualizeModule.Views
         [Import]
         private ChannelObservationsViewModel ViewModel { set { this.DataContext = value; } }
 
-        public bool ProcessingActiveFlag { get; set; }
+        public bool ProcessingActiveFlag
+        {
+            get => (bool)GetValue(ProcessingActiveFlagProperty);
+            set => SetValue(ProcessingActiveFlagProperty, value);
+        }
 
     }
 }

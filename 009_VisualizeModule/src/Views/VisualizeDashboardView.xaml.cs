@@ -67,7 +67,11 @@ namespace VisualizeModule.Views
 
         public WorkflowItemsEnum ItsTabType => WorkflowItemsEnum.VisualizeDashboard;
 
-        public bool ProcessingActiveFlag { get; set; }
+        public bool ProcessingActiveFlag
+        {
+            get => (bool)GetValue(ProcessingActiveFlagProperty);
+            set => SetValue(ProcessingActiveFlagProperty, value);
+        }
 
         public void OnImportsSatisfied()
         {
