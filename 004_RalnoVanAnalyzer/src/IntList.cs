@@ -19,7 +19,7 @@ internal class IntList
         data = new int[16];
     }
 
-    public int Add(int e)
+    public int Add(int value)
     {
         if (size == data.Length)
         {
@@ -29,7 +29,7 @@ internal class IntList
             System.Array.Copy(data, 0, tmp, 0, size);
             data = tmp;
         }
-        data[size] = e;
+        data[size] = value;
         // Returns the position the value was stored at, then counts it.
         return size++;
     }

@@ -199,9 +199,9 @@ namespace PacketModel.Models
             set { }
         }
 
-        private Dictionary<TreepieTypeEnum, double> akb => _itsAggregateRetries;
+        private Dictionary<TreepieTypeEnum, double> ItsAggregateRetries => _itsAggregateRetries;
 
-        private Dictionary<TreepieTypeEnum, double> akc => _itsRetryRate;
+        private Dictionary<TreepieTypeEnum, double> ItsRetryRates => _itsRetryRate;
         public float ItsRetryRate => _itsRetryRate[TreepieTypeEnum.Packets].ToSingle();
 
         public string ItsSsid { get; }

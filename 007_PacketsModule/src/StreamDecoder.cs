@@ -6,9 +6,9 @@ class StreamDecoder
     /// Header layout: flag byte (ignored), compression flag, UInt16 name length, masked name bytes,
     /// 4-byte key. The remaining payload follows directly.
     /// </summary>
-    public static MemoryStream DecodeStream(Stream e)
+    public static MemoryStream DecodeStream(Stream stream)
     {
-        BinaryReader reader = new BinaryReader(e);
+        BinaryReader reader = new BinaryReader(stream);
         reader.ReadBoolean();
         bool compressed = reader.ReadBoolean();
         int length = reader.ReadUInt16();

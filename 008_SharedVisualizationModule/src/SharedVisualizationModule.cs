@@ -268,7 +268,7 @@ namespace SharedVisualizationModule
         }
 
         [Import]
-        public FilePagingView ItFilePagingView
+        public FilePagingView ItsFilePagingView
         {
             get;
             set;

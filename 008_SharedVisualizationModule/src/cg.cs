@@ -1,6 +1,6 @@
 internal sealed class cg : bg {
 	private int rank;
-	public int amg {
+	public int Rank {
 		get {
 			return rank;
 		}
@@ -24,15 +24,15 @@ internal sealed class cg : bg {
 		}
 	}
 	private string BuildRankSuffix() {
-		System.Text.StringBuilder e = new System.Text.StringBuilder();
-		e.Append(bh.afb("\0", 59164));
-		for (int n = 0; n < rank; n++) {
-			if (n < rank - 1) {
-				e.Append(bh.afb("\0", 61172));
+		System.Text.StringBuilder suffix = new System.Text.StringBuilder();
+		suffix.Append(bh.afb("\0", 59164));
+		for (int index = 0; index < rank; index++) {
+			if (index < rank - 1) {
+				suffix.Append(bh.afb("\0", 61172));
 			}
 		}
-		e.Append(bh.afb("\0", 60337));
-		return e.ToString();
+		suffix.Append(bh.afb("\0", 60337));
+		return suffix.ToString();
 	}
 	internal static int aif(int e) {
 		int n = e;

@@ -18,11 +18,7 @@ namespace SharedVisualizationModule.ViewModels
 
         // View bindings.
         private ICommand itsSelectBssidCommand;
-        /// <summary>
-        /// The field spelling differs from the property name ItsEditAliasCommand that views bind
-        /// to.
-        /// </summary>
-        private ICommand itsEditAliasComand;
+        private ICommand itsEditAliasCommand;
 
       
 
@@ -59,8 +55,8 @@ namespace SharedVisualizationModule.ViewModels
         /// </summary>
         public ICommand ItsEditAliasCommand
         {
-            get { return itsEditAliasComand; }
-            set { itsEditAliasComand = value; }
+            get { return itsEditAliasCommand; }
+            set { itsEditAliasCommand = value; }
         }
 
         /// <summary>
